@@ -6,8 +6,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
     using SuperMap.RealEstate.ServiceModel;
     using SuperMap.RealEstate.NetworkDeployed;
     using SuperMap.RealEstate.FrameWork.Permission.Interface;
-    using FrameWork.Permission.Service01.WebCommon;
-    public abstract class AUTOTYPE : BusinessModelLogging<SuperMap.RealEstate.FrameWork.Permission.Model.AUTOTYPE, FrameWork.Permission.Service01.WebCommon.ServiceClient, TableSchema_AUTOTYPE>, IAUTOTYPE
+    public abstract class AUTOTYPE : BusinessModelLogging<SuperMap.RealEstate.FrameWork.Permission.Model.AUTOTYPE, ServiceClient, TableSchema_AUTOTYPE>, IAUTOTYPE
     {
         #region private variables
 
@@ -47,9 +46,9 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 
         #region protected function
 
-        protected override FrameWork.Permission.Service01.WebCommon.ServiceClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            FrameWork.Permission.Service01.WebCommon.ServiceClient client = new FrameWork.Permission.Service01.WebCommon.ServiceClient();
+            ServiceClient client = new ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service( client.Endpoint );
             return client;

@@ -1,7 +1,6 @@
-using SuperMap.RealEstate.NetworkDeployed;using ServiceClient = SuperMap.RealEstate.FrameWork.Permission.Interface.FRAMEWORK_WCF_SERVICE_CLIENT;using SuperMap.RealEstate.FrameWork.Permission.Interface;using System;
+using SuperMap.RealEstate.NetworkDeployed;using ServiceClient = SuperMap.RealEstate.FrameWork.Permission.References.ServiceClient;using SuperMap.RealEstate.FrameWork.Permission.Interface;using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.Query;
 using SuperMap.RealEstate.FrameWork.Permission.Model;
 namespace SuperMap.RealEstate.FrameWork.Permission.References
 {

@@ -108,11 +108,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.ReleaseSession();
 		}
 	
-		public  RTWECHATAPP RTWECHATAPP_Insert(RTWECHATAPP rTWECHATAPP, ServiceLoggingInfo loggingInfo){
+		public  Model.RTWECHATAPP RTWECHATAPP_Insert(Model.RTWECHATAPP rTWECHATAPP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATAPP_Insert(rTWECHATAPP, loggingInfo);
 		}
 	
-		public  Boolean RTWECHATAPP_Update(RTWECHATAPP rTWECHATAPP, ServiceLoggingInfo loggingInfo){
+		public  Boolean RTWECHATAPP_Update(Model.RTWECHATAPP rTWECHATAPP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATAPP_Update(rTWECHATAPP, loggingInfo);
 		}
 	
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.RTWECHATAPP_Delete(rTWECHATAPP_ID, loggingInfo);
 		}
 	
-		public  RTWECHATAPP RTWECHATAPP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.RTWECHATAPP RTWECHATAPP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATAPP_Search(parameters, loggingInfo);
 		}
 	
@@ -129,11 +129,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETRTWECHATAPPLIST(SqlWhere);
 		}
 	
-		public  RTWECHATPUSH RTWECHATPUSH_Insert(RTWECHATPUSH rTWECHATPUSH, ServiceLoggingInfo loggingInfo){
+		public  Model.RTWECHATPUSH RTWECHATPUSH_Insert(Model.RTWECHATPUSH rTWECHATPUSH, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATPUSH_Insert(rTWECHATPUSH, loggingInfo);
 		}
 	
-		public  Boolean RTWECHATPUSH_Update(RTWECHATPUSH rTWECHATPUSH, ServiceLoggingInfo loggingInfo){
+		public  Boolean RTWECHATPUSH_Update(Model.RTWECHATPUSH rTWECHATPUSH, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATPUSH_Update(rTWECHATPUSH, loggingInfo);
 		}
 	
@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.RTWECHATPUSH_Delete(rTWECHATPUSH_ID, loggingInfo);
 		}
 	
-		public  RTWECHATPUSH RTWECHATPUSH_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.RTWECHATPUSH RTWECHATPUSH_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATPUSH_Search(parameters, loggingInfo);
 		}
 	
@@ -150,11 +150,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETRTWECHATPUSHLIST(SqlWhere);
 		}
 	
-		public  RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL_Insert(RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL, ServiceLoggingInfo loggingInfo){
+		public  Model.RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL_Insert(Model.RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATPUSHDTAIL_Insert(RTWECHATPUSHDTAIL, loggingInfo);
 		}
 	
-		public  Boolean RTWECHATPUSHDTAIL_Update(RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL, ServiceLoggingInfo loggingInfo){
+		public  Boolean RTWECHATPUSHDTAIL_Update(Model.RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATPUSHDTAIL_Update(RTWECHATPUSHDTAIL, loggingInfo);
 		}
 	
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.RTWECHATPUSHDTAIL_Delete(RTWECHATPUSHDTAIL_ID, loggingInfo);
 		}
 	
-		public  RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.RTWECHATPUSHDTAIL RTWECHATPUSHDTAIL_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTWECHATPUSHDTAIL_Search(parameters, loggingInfo);
 		}
 	
@@ -171,11 +171,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETRTWECHATPUSHDTAILLIST(SqlWhere);
 		}
 	
-		public  USER USER_Insert(USER uSER, ServiceLoggingInfo loggingInfo){
+		public  Model.USER USER_Insert(Model.USER uSER, ServiceLoggingInfo loggingInfo){
 			return base.Channel.USER_Insert(uSER, loggingInfo);
 		}
 	
-		public  Boolean USER_Update(USER uSER, ServiceLoggingInfo loggingInfo){
+		public  Boolean USER_Update(Model.USER uSER, ServiceLoggingInfo loggingInfo){
 			return base.Channel.USER_Update(uSER, loggingInfo);
 		}
 	
@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.USER_Delete(uSER_ID, loggingInfo);
 		}
 	
-		public  USER USER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.USER USER_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.USER_Search(parameters, loggingInfo);
 		}
 	
@@ -192,11 +192,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETUSERLIST(SqlWhere);
 		}
 	
-		public  USERTYPE USERTYPE_Insert(USERTYPE uSERTYPE, ServiceLoggingInfo loggingInfo){
+		public  Model.USERTYPE USERTYPE_Insert(Model.USERTYPE uSERTYPE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.USERTYPE_Insert(uSERTYPE, loggingInfo);
 		}
 	
-		public  Boolean USERTYPE_Update(USERTYPE uSERTYPE, ServiceLoggingInfo loggingInfo){
+		public  Boolean USERTYPE_Update(Model.USERTYPE uSERTYPE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.USERTYPE_Update(uSERTYPE, loggingInfo);
 		}
 	
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.USERTYPE_Delete(uSERTYPE_ID, loggingInfo);
 		}
 	
-		public  USERTYPE USERTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.USERTYPE USERTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.USERTYPE_Search(parameters, loggingInfo);
 		}
 	
@@ -213,11 +213,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETUSERTYPELIST(SqlWhere);
 		}
 	
-		public  WECHATAPPSIGN WECHATAPPSIGN_Insert(WECHATAPPSIGN wECHATAPPSIGN, ServiceLoggingInfo loggingInfo){
+		public  Model.WECHATAPPSIGN WECHATAPPSIGN_Insert(Model.WECHATAPPSIGN wECHATAPPSIGN, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATAPPSIGN_Insert(wECHATAPPSIGN, loggingInfo);
 		}
 	
-		public  Boolean WECHATAPPSIGN_Update(WECHATAPPSIGN wECHATAPPSIGN, ServiceLoggingInfo loggingInfo){
+		public  Boolean WECHATAPPSIGN_Update(Model.WECHATAPPSIGN wECHATAPPSIGN, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATAPPSIGN_Update(wECHATAPPSIGN, loggingInfo);
 		}
 	
@@ -226,7 +226,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.WECHATAPPSIGN_Delete(wECHATAPPSIGN_ID, loggingInfo);
 		}
 	
-		public  WECHATAPPSIGN WECHATAPPSIGN_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.WECHATAPPSIGN WECHATAPPSIGN_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATAPPSIGN_Search(parameters, loggingInfo);
 		}
 	
@@ -234,11 +234,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETWECHATAPPSIGNLIST(SqlWhere);
 		}
 	
-		public  WECHATPUBLICSIGN WECHATPUBLICSIGN_Insert(WECHATPUBLICSIGN wECHATPUBLICSIGN, ServiceLoggingInfo loggingInfo){
+		public  Model.WECHATPUBLICSIGN WECHATPUBLICSIGN_Insert(Model.WECHATPUBLICSIGN wECHATPUBLICSIGN, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATPUBLICSIGN_Insert(wECHATPUBLICSIGN, loggingInfo);
 		}
 	
-		public  Boolean WECHATPUBLICSIGN_Update(WECHATPUBLICSIGN wECHATPUBLICSIGN, ServiceLoggingInfo loggingInfo){
+		public  Boolean WECHATPUBLICSIGN_Update(Model.WECHATPUBLICSIGN wECHATPUBLICSIGN, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATPUBLICSIGN_Update(wECHATPUBLICSIGN, loggingInfo);
 		}
 	
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.WECHATPUBLICSIGN_Delete(wECHATPUBLICSIGN_ID, loggingInfo);
 		}
 	
-		public  WECHATPUBLICSIGN WECHATPUBLICSIGN_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.WECHATPUBLICSIGN WECHATPUBLICSIGN_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATPUBLICSIGN_Search(parameters, loggingInfo);
 		}
 	
@@ -255,11 +255,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETWECHATPUBLICSIGNLIST(SqlWhere);
 		}
 	
-		public  AUTOTYPE AUTOTYPE_Insert(AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo){
+		public  Model.AUTOTYPE AUTOTYPE_Insert(Model.AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.AUTOTYPE_Insert(aUTOTYPE, loggingInfo);
 		}
 	
-		public  Boolean AUTOTYPE_Update(AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo){
+		public  Boolean AUTOTYPE_Update(Model.AUTOTYPE aUTOTYPE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.AUTOTYPE_Update(aUTOTYPE, loggingInfo);
 		}
 	
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.AUTOTYPE_Delete(aUTOTYPE_ID, loggingInfo);
 		}
 	
-		public  AUTOTYPE AUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.AUTOTYPE AUTOTYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.AUTOTYPE_Search(parameters, loggingInfo);
 		}
 	
@@ -280,11 +280,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETAUTOTYPELIST(SqlWhere);
 		}
 	
-		public  BEHAVIORRECORD BEHAVIORRECORD_Insert(BEHAVIORRECORD bEHAVIORRECORD, ServiceLoggingInfo loggingInfo){
+		public  Model.BEHAVIORRECORD BEHAVIORRECORD_Insert(Model.BEHAVIORRECORD bEHAVIORRECORD, ServiceLoggingInfo loggingInfo){
 			return base.Channel.BEHAVIORRECORD_Insert(bEHAVIORRECORD, loggingInfo);
 		}
 	
-		public  Boolean BEHAVIORRECORD_Update(BEHAVIORRECORD bEHAVIORRECORD, ServiceLoggingInfo loggingInfo){
+		public  Boolean BEHAVIORRECORD_Update(Model.BEHAVIORRECORD bEHAVIORRECORD, ServiceLoggingInfo loggingInfo){
 			return base.Channel.BEHAVIORRECORD_Update(bEHAVIORRECORD, loggingInfo);
 		}
 	
@@ -293,15 +293,15 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.BEHAVIORRECORD_Delete(bEHAVIORRECORD_ID, loggingInfo);
 		}
 	
-		public  BEHAVIORRECORD BEHAVIORRECORD_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.BEHAVIORRECORD BEHAVIORRECORD_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.BEHAVIORRECORD_Search(parameters, loggingInfo);
 		}
 	
-		public  OWNERSERVERPART OWNERSERVERPART_Insert(OWNERSERVERPART oWNERSERVERPART, ServiceLoggingInfo loggingInfo){
+		public  Model.OWNERSERVERPART OWNERSERVERPART_Insert(Model.OWNERSERVERPART oWNERSERVERPART, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERSERVERPART_Insert(oWNERSERVERPART, loggingInfo);
 		}
 	
-		public  Boolean OWNERSERVERPART_Update(OWNERSERVERPART oWNERSERVERPART, ServiceLoggingInfo loggingInfo){
+		public  Boolean OWNERSERVERPART_Update(Model.OWNERSERVERPART oWNERSERVERPART, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERSERVERPART_Update(oWNERSERVERPART, loggingInfo);
 		}
 	
@@ -310,7 +310,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.OWNERSERVERPART_Delete(oWNERSERVERPART_ID, loggingInfo);
 		}
 	
-		public  OWNERSERVERPART OWNERSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.OWNERSERVERPART OWNERSERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERSERVERPART_Search(parameters, loggingInfo);
 		}
 	
@@ -318,11 +318,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETOWNERSERVERPARTLIST(keyValuePairs);
 		}
 	
-		public  OWNERSERVERPARTSHOP OWNERSERVERPARTSHOP_Insert(OWNERSERVERPARTSHOP oWNERSERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
+		public  Model.OWNERSERVERPARTSHOP OWNERSERVERPARTSHOP_Insert(Model.OWNERSERVERPARTSHOP oWNERSERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERSERVERPARTSHOP_Insert(oWNERSERVERPARTSHOP, loggingInfo);
 		}
 	
-		public  Boolean OWNERSERVERPARTSHOP_Update(OWNERSERVERPARTSHOP oWNERSERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
+		public  Boolean OWNERSERVERPARTSHOP_Update(Model.OWNERSERVERPARTSHOP oWNERSERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERSERVERPARTSHOP_Update(oWNERSERVERPARTSHOP, loggingInfo);
 		}
 	
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.OWNERSERVERPARTSHOP_Delete(oWNERSERVERPARTSHOP_ID, loggingInfo);
 		}
 	
-		public  OWNERSERVERPARTSHOP OWNERSERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.OWNERSERVERPARTSHOP OWNERSERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERSERVERPARTSHOP_Search(parameters, loggingInfo);
 		}
 	
@@ -339,11 +339,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETOWNERSERVERPARTSHOPLIST(keyValuePairs);
 		}
 	
-		public  OWNERUNIT OWNERUNIT_Insert(OWNERUNIT oWNERUNIT, ServiceLoggingInfo loggingInfo){
+		public  Model.OWNERUNIT OWNERUNIT_Insert(Model.OWNERUNIT oWNERUNIT, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERUNIT_Insert(oWNERUNIT, loggingInfo);
 		}
 	
-		public  Boolean OWNERUNIT_Update(OWNERUNIT oWNERUNIT, ServiceLoggingInfo loggingInfo){
+		public  Boolean OWNERUNIT_Update(Model.OWNERUNIT oWNERUNIT, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERUNIT_Update(oWNERUNIT, loggingInfo);
 		}
 	
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.OWNERUNIT_Delete(oWNERUNIT_ID, loggingInfo);
 		}
 	
-		public  OWNERUNIT OWNERUNIT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.OWNERUNIT OWNERUNIT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.OWNERUNIT_Search(parameters, loggingInfo);
 		}
 	
@@ -364,11 +364,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETOWNERUNITLIST(SqlWhere);
 		}
 	
-		public  SERVERPART SERVERPART_Insert(SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo){
+		public  Model.SERVERPART SERVERPART_Insert(Model.SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo){
 			return base.Channel.SERVERPART_Insert(sERVERPART, loggingInfo);
 		}
 	
-		public  Boolean SERVERPART_Update(SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo){
+		public  Boolean SERVERPART_Update(Model.SERVERPART sERVERPART, ServiceLoggingInfo loggingInfo){
 			return base.Channel.SERVERPART_Update(sERVERPART, loggingInfo);
 		}
 	
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.SERVERPART_Delete(sERVERPART_ID, loggingInfo);
 		}
 	
-		public  SERVERPART SERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.SERVERPART SERVERPART_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.SERVERPART_Search(parameters, loggingInfo);
 		}
 	
@@ -389,11 +389,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.ExecuteNonQuerySyncCache(Sql);
 		}
 	
-		public  SERVERPARTSHOP SERVERPARTSHOP_Insert(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
+		public  Model.SERVERPARTSHOP SERVERPARTSHOP_Insert(Model.SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.SERVERPARTSHOP_Insert(sERVERPARTSHOP, loggingInfo);
 		}
 	
-		public  Boolean SERVERPARTSHOP_Update(SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
+		public  Boolean SERVERPARTSHOP_Update(Model.SERVERPARTSHOP sERVERPARTSHOP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.SERVERPARTSHOP_Update(sERVERPARTSHOP, loggingInfo);
 		}
 	
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.SERVERPARTSHOP_Delete(sERVERPARTSHOP_ID, loggingInfo);
 		}
 	
-		public  SERVERPARTSHOP SERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.SERVERPARTSHOP SERVERPARTSHOP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.SERVERPARTSHOP_Search(parameters, loggingInfo);
 		}
 	
@@ -410,11 +410,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETSERVERPARTSHOPLIST(SqlWhere);
 		}
 	
-		public  WECHATAPPBURYPOINT WECHATAPPBURYPOINT_Insert(WECHATAPPBURYPOINT wECHATAPPBURYPOINT, ServiceLoggingInfo loggingInfo){
+		public  Model.WECHATAPPBURYPOINT WECHATAPPBURYPOINT_Insert(Model.WECHATAPPBURYPOINT wECHATAPPBURYPOINT, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATAPPBURYPOINT_Insert(wECHATAPPBURYPOINT, loggingInfo);
 		}
 	
-		public  Boolean WECHATAPPBURYPOINT_Update(WECHATAPPBURYPOINT wECHATAPPBURYPOINT, ServiceLoggingInfo loggingInfo){
+		public  Boolean WECHATAPPBURYPOINT_Update(Model.WECHATAPPBURYPOINT wECHATAPPBURYPOINT, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATAPPBURYPOINT_Update(wECHATAPPBURYPOINT, loggingInfo);
 		}
 	
@@ -423,15 +423,15 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.WECHATAPPBURYPOINT_Delete(wECHATAPPBURYPOINT_ID, loggingInfo);
 		}
 	
-		public  WECHATAPPBURYPOINT WECHATAPPBURYPOINT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.WECHATAPPBURYPOINT WECHATAPPBURYPOINT_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.WECHATAPPBURYPOINT_Search(parameters, loggingInfo);
 		}
 	
-		public  MEMBERSHIP MEMBERSHIP_Insert(MEMBERSHIP mEMBERSHIP, ServiceLoggingInfo loggingInfo){
+		public  Model.MEMBERSHIP MEMBERSHIP_Insert(Model.MEMBERSHIP mEMBERSHIP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MEMBERSHIP_Insert(mEMBERSHIP, loggingInfo);
 		}
 	
-		public  Boolean MEMBERSHIP_Update(MEMBERSHIP mEMBERSHIP, ServiceLoggingInfo loggingInfo){
+		public  Boolean MEMBERSHIP_Update(Model.MEMBERSHIP mEMBERSHIP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MEMBERSHIP_Update(mEMBERSHIP, loggingInfo);
 		}
 	
@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.MEMBERSHIP_Delete(mEMBERSHIP_ID, loggingInfo);
 		}
 	
-		public  MEMBERSHIP MEMBERSHIP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.MEMBERSHIP MEMBERSHIP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MEMBERSHIP_Search(parameters, loggingInfo);
 		}
 	
@@ -448,11 +448,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETMEMBERSHIPLIST(SqlWhere);
 		}
 	
-		public  MODULE MODULE_Insert(MODULE mODULE, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULE MODULE_Insert(Model.MODULE mODULE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULE_Insert(mODULE, loggingInfo);
 		}
 	
-		public  Boolean MODULE_Update(MODULE mODULE, ServiceLoggingInfo loggingInfo){
+		public  Boolean MODULE_Update(Model.MODULE mODULE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULE_Update(mODULE, loggingInfo);
 		}
 	
@@ -461,7 +461,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.MODULE_Delete(mODULE_ID, loggingInfo);
 		}
 	
-		public  MODULE MODULE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULE MODULE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULE_Search(parameters, loggingInfo);
 		}
 	
@@ -469,11 +469,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GetModuleList(keyValuePairs);
 		}
 	
-		public  MODULEAUTHORITY MODULEAUTHORITY_Insert(MODULEAUTHORITY mODULEAUTHORITY, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULEAUTHORITY MODULEAUTHORITY_Insert(Model.MODULEAUTHORITY mODULEAUTHORITY, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULEAUTHORITY_Insert(mODULEAUTHORITY, loggingInfo);
 		}
 	
-		public  Boolean MODULEAUTHORITY_Update(MODULEAUTHORITY mODULEAUTHORITY, ServiceLoggingInfo loggingInfo){
+		public  Boolean MODULEAUTHORITY_Update(Model.MODULEAUTHORITY mODULEAUTHORITY, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULEAUTHORITY_Update(mODULEAUTHORITY, loggingInfo);
 		}
 	
@@ -482,7 +482,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.MODULEAUTHORITY_Delete(mODULEAUTHORITY_ID, loggingInfo);
 		}
 	
-		public  MODULEAUTHORITY MODULEAUTHORITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULEAUTHORITY MODULEAUTHORITY_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULEAUTHORITY_Search(parameters, loggingInfo);
 		}
 	
@@ -490,11 +490,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETMODULEAUTHORITYLIST(SqlWhere);
 		}
 	
-		public  MODULECONFIG MODULECONFIG_Insert(MODULECONFIG mODULECONFIG, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULECONFIG MODULECONFIG_Insert(Model.MODULECONFIG mODULECONFIG, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULECONFIG_Insert(mODULECONFIG, loggingInfo);
 		}
 	
-		public  Boolean MODULECONFIG_Update(MODULECONFIG mODULECONFIG, ServiceLoggingInfo loggingInfo){
+		public  Boolean MODULECONFIG_Update(Model.MODULECONFIG mODULECONFIG, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULECONFIG_Update(mODULECONFIG, loggingInfo);
 		}
 	
@@ -503,7 +503,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.MODULECONFIG_Delete(mODULECONFIG_ID, loggingInfo);
 		}
 	
-		public  MODULECONFIG MODULECONFIG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULECONFIG MODULECONFIG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULECONFIG_Search(parameters, loggingInfo);
 		}
 	
@@ -511,11 +511,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETMODULECONFIGLIST(SqlWhere);
 		}
 	
-		public  MODULETYPE MODULETYPE_Insert(MODULETYPE mODULETYPE, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULETYPE MODULETYPE_Insert(Model.MODULETYPE mODULETYPE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULETYPE_Insert(mODULETYPE, loggingInfo);
 		}
 	
-		public  Boolean MODULETYPE_Update(MODULETYPE mODULETYPE, ServiceLoggingInfo loggingInfo){
+		public  Boolean MODULETYPE_Update(Model.MODULETYPE mODULETYPE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULETYPE_Update(mODULETYPE, loggingInfo);
 		}
 	
@@ -524,7 +524,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.MODULETYPE_Delete(mODULETYPE_ID, loggingInfo);
 		}
 	
-		public  MODULETYPE MODULETYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.MODULETYPE MODULETYPE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.MODULETYPE_Search(parameters, loggingInfo);
 		}
 	
@@ -532,11 +532,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETMODULETYPELIST(SqlWhere);
 		}
 	
-		public  PUSHLOG PUSHLOG_Insert(PUSHLOG pUSHLOG, ServiceLoggingInfo loggingInfo){
+		public  Model.PUSHLOG PUSHLOG_Insert(Model.PUSHLOG pUSHLOG, ServiceLoggingInfo loggingInfo){
 			return base.Channel.PUSHLOG_Insert(pUSHLOG, loggingInfo);
 		}
 	
-		public  Boolean PUSHLOG_Update(PUSHLOG pUSHLOG, ServiceLoggingInfo loggingInfo){
+		public  Boolean PUSHLOG_Update(Model.PUSHLOG pUSHLOG, ServiceLoggingInfo loggingInfo){
 			return base.Channel.PUSHLOG_Update(pUSHLOG, loggingInfo);
 		}
 	
@@ -545,15 +545,15 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.PUSHLOG_Delete(pUSHLOG_ID, loggingInfo);
 		}
 	
-		public  PUSHLOG PUSHLOG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.PUSHLOG PUSHLOG_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.PUSHLOG_Search(parameters, loggingInfo);
 		}
 	
-		public  PUSHMODULE PUSHMODULE_Insert(PUSHMODULE pUSHMODULE, ServiceLoggingInfo loggingInfo){
+		public  Model.PUSHMODULE PUSHMODULE_Insert(Model.PUSHMODULE pUSHMODULE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.PUSHMODULE_Insert(pUSHMODULE, loggingInfo);
 		}
 	
-		public  Boolean PUSHMODULE_Update(PUSHMODULE pUSHMODULE, ServiceLoggingInfo loggingInfo){
+		public  Boolean PUSHMODULE_Update(Model.PUSHMODULE pUSHMODULE, ServiceLoggingInfo loggingInfo){
 			return base.Channel.PUSHMODULE_Update(pUSHMODULE, loggingInfo);
 		}
 	
@@ -562,7 +562,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.PUSHMODULE_Delete(pUSHMODULE_ID, loggingInfo);
 		}
 	
-		public  PUSHMODULE PUSHMODULE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.PUSHMODULE PUSHMODULE_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.PUSHMODULE_Search(parameters, loggingInfo);
 		}
 	
@@ -570,11 +570,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETPUSHMODULELIST(SqlWhere);
 		}
 	
-		public  RTMEMBERSHIP RTMEMBERSHIP_Insert(RTMEMBERSHIP rTMEMBERSHIP, ServiceLoggingInfo loggingInfo){
+		public  Model.RTMEMBERSHIP RTMEMBERSHIP_Insert(Model.RTMEMBERSHIP rTMEMBERSHIP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTMEMBERSHIP_Insert(rTMEMBERSHIP, loggingInfo);
 		}
 	
-		public  Boolean RTMEMBERSHIP_Update(RTMEMBERSHIP rTMEMBERSHIP, ServiceLoggingInfo loggingInfo){
+		public  Boolean RTMEMBERSHIP_Update(Model.RTMEMBERSHIP rTMEMBERSHIP, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTMEMBERSHIP_Update(rTMEMBERSHIP, loggingInfo);
 		}
 	
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.RTMEMBERSHIP_Delete(rTMEMBERSHIP_ID, loggingInfo);
 		}
 	
-		public  RTMEMBERSHIP RTMEMBERSHIP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.RTMEMBERSHIP RTMEMBERSHIP_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTMEMBERSHIP_Search(parameters, loggingInfo);
 		}
 	
@@ -591,11 +591,11 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			return base.Channel.GETRTMEMBERSHIPLIST(SqlWhere);
 		}
 	
-		public  RTPASSPORTINFO RTPASSPORTINFO_Insert(RTPASSPORTINFO rTPASSPORTINFO, ServiceLoggingInfo loggingInfo){
+		public  Model.RTPASSPORTINFO RTPASSPORTINFO_Insert(Model.RTPASSPORTINFO rTPASSPORTINFO, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTPASSPORTINFO_Insert(rTPASSPORTINFO, loggingInfo);
 		}
 	
-		public  Boolean RTPASSPORTINFO_Update(RTPASSPORTINFO rTPASSPORTINFO, ServiceLoggingInfo loggingInfo){
+		public  Boolean RTPASSPORTINFO_Update(Model.RTPASSPORTINFO rTPASSPORTINFO, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTPASSPORTINFO_Update(rTPASSPORTINFO, loggingInfo);
 		}
 	
@@ -604,7 +604,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 			base.Channel.RTPASSPORTINFO_Delete(rTPASSPORTINFO_ID, loggingInfo);
 		}
 	
-		public  RTPASSPORTINFO RTPASSPORTINFO_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
+		public  Model.RTPASSPORTINFO RTPASSPORTINFO_Search(SearchParameter[] parameters, ServiceLoggingInfo loggingInfo){
 			return base.Channel.RTPASSPORTINFO_Search(parameters, loggingInfo);
 		}
 	

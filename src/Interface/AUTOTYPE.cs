@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IAUTOTYPE { }
+
+    public class TableSchema_AUTOTYPE { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IBEHAVIORRECORD { }
+
+    public class TableSchema_BEHAVIORRECORD { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IMEMBERSHIP { }
+
+    public class TableSchema_MEMBERSHIP { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IMODULE { }
+
+    public class TableSchema_MODULE { }
+}

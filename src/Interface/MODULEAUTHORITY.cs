@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IMODULEAUTHORITY { }
+
+    public class TableSchema_MODULEAUTHORITY { }
+}

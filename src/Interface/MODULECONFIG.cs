@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IMODULECONFIG { }
+
+    public class TableSchema_MODULECONFIG { }
+}

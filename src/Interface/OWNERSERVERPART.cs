@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IOWNERSERVERPART { }
+
+    public class TableSchema_OWNERSERVERPART { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IOWNERSERVERPARTSHOP { }
+
+    public class TableSchema_OWNERSERVERPARTSHOP { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IOWNERUNIT { }
+
+    public class TableSchema_OWNERUNIT { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IPUSHLOG { }
+
+    public class TableSchema_PUSHLOG { }
+}

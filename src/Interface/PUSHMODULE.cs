@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IPUSHMODULE { }
+
+    public class TableSchema_PUSHMODULE { }
+}

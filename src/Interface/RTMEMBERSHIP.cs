@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IRTMEMBERSHIP { }
+
+    public class TableSchema_RTMEMBERSHIP { }
+}

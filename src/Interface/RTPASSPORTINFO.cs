@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IRTPASSPORTINFO { }
+
+    public class TableSchema_RTPASSPORTINFO { }
+}

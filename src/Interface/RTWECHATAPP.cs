@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IRTWECHATAPP { }
+
+    public class TableSchema_RTWECHATAPP { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IRTWECHATPUSH { }
+
+    public class TableSchema_RTWECHATPUSH { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IRTWECHATPUSHDTAIL { }
+
+    public class TableSchema_RTWECHATPUSHDTAIL { }
+}

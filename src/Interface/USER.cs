@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IUSER { }
+
+    public class TableSchema_USER { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IUSERTYPE { }
+
+    public class TableSchema_USERTYPE { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IWECHATAPPBURYPOINT { }
+
+    public class TableSchema_WECHATAPPBURYPOINT { }
+}

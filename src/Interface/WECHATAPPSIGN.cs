@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IWECHATAPPSIGN { }
+
+    public class TableSchema_WECHATAPPSIGN { }
+}

@@ -1,0 +1,6 @@
+namespace SuperMap.RealEstate.FrameWork.Permission.Interface
+{
+    public interface IWECHATPUBLICSIGN { }
+
+    public class TableSchema_WECHATPUBLICSIGN { }
+}
