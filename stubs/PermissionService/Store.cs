@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading;
 using Mono.Data.Sqlite;
 using SuperMap.RealEstate.ServiceModel;
 
@@ -38,6 +39,9 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Service
                     store.Execute("CREATE TABLE IF NOT EXISTS " + Quote(model.Name) + " (" + string.Join(", ", columns) + ")", null);
                 }
             }
+            // Mono's WCF holds a pool thread for each open session
+            ThreadPool.SetMaxThreads(2000, 2000);
+            ThreadPool.SetMinThreads(1000, 1000);
             ServiceHost host = new ServiceHost(typeof(PermissionService));
             host.Open();
             return host;
