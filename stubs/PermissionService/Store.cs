@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using Mono.Data.Sqlite;
 using SuperMap.RealEstate.ServiceModel;
@@ -44,7 +45,27 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Service
             ThreadPool.SetMinThreads(1000, 1000);
             ServiceHost host = new ServiceHost(typeof(PermissionService));
             host.Open();
+            // Mono's TCP listener checks a new connection against each session that it keeps,
+            // and loses the connection when one of them is closing: give it a list that keeps none
+            foreach (ChannelDispatcherBase dispatcher in host.ChannelDispatchers)
+            {
+                object listener = dispatcher.Listener;
+                FieldInfo inner;
+                while ((inner = listener.GetType().GetField("inner_listener", BindingFlags.NonPublic | BindingFlags.Instance)) != null)
+                {
+                    listener = inner.GetValue(listener);
+                }
+                FieldInfo sessions = listener.GetType().GetField("accepted_channels", BindingFlags.NonPublic | BindingFlags.Instance);
+                sessions.SetValue(listener, Activator.CreateInstance(typeof(NoSessions<>).MakeGenericType(sessions.FieldType.GetGenericArguments())));
+            }
             return host;
+        }
+
+        private class NoSessions<T> : SynchronizedCollection<T>
+        {
+            protected override void InsertItem(int index, T item)
+            {
+            }
         }
 
         public void Dispose()
