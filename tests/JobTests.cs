@@ -180,7 +180,8 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
         [Fact]
         public void ABadSqlConditionReachesTheCallerAsAFault()
         {
-            Assert.Throws<FaultException>(() => new USER().GETUSERLIST("NO_SUCH_COLUMN = 1"));
+            var fault = Assert.ThrowsAny<FaultException>(() => new USER().GETUSERLIST("NO_SUCH_COLUMN = 1"));
+            Assert.Contains("NO_SUCH_COLUMN", fault.Message);
         }
     }
 }
