@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
         [Fact]
         public void ABadSqlConditionReachesTheCallerAsAFault()
         {
-            var fault = Assert.ThrowsAny<FaultException>(() => new USER().GETUSERLIST("NO_SUCH_COLUMN = 1"));
+            FaultException fault = Assert.ThrowsAny<FaultException>(() => new USER().GETUSERLIST("NO_SUCH_COLUMN = 1"));
             Assert.Contains("NO_SUCH_COLUMN", fault.Message);
         }
     }
