@@ -60,7 +60,7 @@ namespace Example
             bool changed = serverPart.ExecuteNonQuerySyncCache("UPDATE SERVERPART SET SERVERPART_NAME = 'South' WHERE SERVERPART_ID = " + serverPart.SERVERPART_ID);
             serverPart.Select();
             Console.WriteLine("5. ExecuteNonQuerySyncCache: " + changed + ", SERVERPART_NAME " + serverPart.SERVERPART_NAME);
-            deleted = serverPart.DELETESERVERPART("7", ref message);
+            deleted = serverPart.DELETESERVERPART(serverPart.SERVERPART_HOSTID.ToString(), ref message);
             Console.WriteLine("4. DELETESERVERPART: " + deleted + ", " + message);
 
             // 7. one transaction, and a model inside an outer one
