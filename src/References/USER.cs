@@ -1,4 +1,6 @@
-using SuperMap.RealEstate.NetworkDeployed;using ServiceClient = SuperMap.RealEstate.FrameWork.Permission.References.ServiceClient;using SuperMap.RealEstate.FrameWork.Permission.Interface;using System;
+using SuperMap.RealEstate.NetworkDeployed;
+using SuperMap.RealEstate.FrameWork.Permission.Interface;
+using System;
 using System.Data;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.FrameWork.Permission.Model;
