@@ -351,14 +351,14 @@ namespace SuperMap.RealEstate.FrameWork.Permission.References
 		/// </summary>
 		public bool DELETEOWNERUNIT(string OWNERUNIT_ID, ref string Msg)
 		{
-			bool blean = false;
+			bool IsOK = false;
 			string[] result = this.ServiceClient.DELETEOWNERUNIT( OWNERUNIT_ID).Split('|');
 			if (result[0] == "1")
 			{
-				blean= true;
+				IsOK = true;
 			}
 			Msg = result[1];
-			return blean;
+			return IsOK;
 		}
 		#endregion 
 	}
