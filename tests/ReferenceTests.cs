@@ -11,14 +11,14 @@ using Xunit;
 namespace SuperMap.RealEstate.FrameWork.Permission.Tests
 {
     [Collection("Service")]
-    public class JobTests
+    public class ReferenceTests
     {
         public static IEnumerable<object[]> Models
         {
             get { return typeof(USER).Assembly.GetTypes().Where(type => type.Namespace == typeof(USER).Namespace && type.BaseType.Namespace == typeof(References.USER).Namespace).Select(type => new object[] { type.Name }); }
         }
 
-        // job 1, on each model: Insert, Select, Update, Exists, Delete
+        // on each model: Insert, Select, Update, Exists, Delete
         [Theory]
         [MemberData(nameof(Models))]
         public void KeepsARecord(string model)
@@ -43,7 +43,6 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.False(record.Exists());
         }
 
-        // job 2
         [Fact]
         public void ListsBySqlCondition()
         {
@@ -58,7 +57,6 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.Equal("listed app", apps.Rows.Cast<DataRow>().Single()["NICK_NAME"]);
         }
 
-        // job 3
         [Fact]
         public void ListsByFieldValuePairs()
         {
@@ -70,7 +68,6 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.Equal(part.OWNERSERVERPART_ID, Convert.ToInt32(parts.Rows.Cast<DataRow>().Single()["OWNERSERVERPART_ID"]));
         }
 
-        // job 4
         [Fact]
         public void DeletesWithAMessage()
         {
@@ -86,7 +83,6 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.False(serverPart.Exists());
         }
 
-        // job 5
         [Fact]
         public void RunsSqlAndSyncsTheCache()
         {
@@ -98,7 +94,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.False(serverPart.ExecuteNonQuerySyncCache("UPDATE SERVERPART SET SERVERPART_NAME = 'West' WHERE SERVERPART_ID = -1"));
         }
 
-        // job 6: numbers and dates come back in the property's type
+        // numbers and dates come back in the property's type
         [Fact]
         public void BuildsAModelFromAListRow()
         {
@@ -113,7 +109,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.Null(fromRow.USER_DESC);
         }
 
-        // job 7: inner models share the session, a commit keeps the changes, a rollback drops them
+        // inner models share the session, a commit keeps the changes, a rollback drops them
         [Fact]
         public void WorksInsideOneTransaction()
         {
@@ -135,7 +131,6 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.True(new USER { USER_ID = kept.USER_ID }.Exists());
         }
 
-        // job 8
         [Fact]
         public void CallsTheServiceDirectly()
         {
